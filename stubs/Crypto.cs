@@ -1,4 +1,4 @@
-// Stand-in for the runtime library's key source (GeneXus.Encryption.Crypto): written from what the
+// Stand-in for the runtime library's key source (Crypto): written from what the
 // program calls.
 using System;
 using System.Configuration;

@@ -1,4 +1,4 @@
-// Stand-in for the runtime library's cursors (GeneXus.Data.NTier.ADO): written from what the
+// Stand-in for the runtime library's cursors (Cursor, ForEachCursor): written from what the
 // program calls.
 using System;
 using System.Data;

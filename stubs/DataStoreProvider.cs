@@ -1,5 +1,5 @@
-// Stand-in for the runtime library's data access layer (GeneXus.Data.NTier): written from what the
-// program calls.
+// Stand-in for the runtime library's data access layer (DataStoreProvider, its helper and cursor
+// types): written from what the program calls.
 using System;
 using System.Text;
 using GeneXus.Application;

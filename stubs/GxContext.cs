@@ -221,7 +221,7 @@ namespace GeneXus.Application {
                             int mode )
       {
          DateTime date;
-         if ( DateTime.TryParseExact( ( text ?? "").Trim( ), new string[] { "d/M/yyyy", "d-M-yyyy", "d.M.yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) )
+         if ( DateTime.TryParseExact( ( text ?? "").Trim( ), "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) )
          {
             return date;
          }
