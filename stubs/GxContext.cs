@@ -161,11 +161,8 @@ namespace GeneXus.Application {
 
       private string RequestCookie( string name )
       {
-         if ( httpContext == null || httpContext.Request.Cookies[name] == null )
-         {
-            return "";
-         }
-         return httpContext.Request.Cookies[name].Value;
+         HttpCookie cookie = ( httpContext != null ? httpContext.Request.Cookies[name] : null);
+         return ( cookie == null ? "" : cookie.Value);
       }
 
       private void AddResponseCookie( string name ,

@@ -1,6 +1,7 @@
 // Stand-in for the runtime library's session (IGxSession): written from what the program calls.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Web;
 namespace GeneXus.Http {
    public interface IGxSession
@@ -46,19 +47,9 @@ namespace GeneXus.Http {
       public GxSession Copy( )
       {
          GxSession copy = new GxSession( null);
-         if ( httpContext != null )
+         foreach ( string key in ( httpContext != null ? httpContext.Session.Keys.Cast<string>( ) : values.Keys) )
          {
-            foreach ( string key in httpContext.Session.Keys )
-            {
-               copy.Set( key, Get( key));
-            }
-         }
-         else
-         {
-            foreach ( KeyValuePair<string, string> pair in values )
-            {
-               copy.Set( pair.Key, pair.Value);
-            }
+            copy.Set( key, Get( key));
          }
          return copy;
       }
