@@ -785,6 +785,7 @@ namespace GeneXus.Programs {
             A1380OTHDL = P00DS2_A1380OTHDL[0];
             A1381OTAgente = P00DS2_A1381OTAgente[0];
             AV15TextFileLine = "";
+            AV25VisibleColumnCount = 0;
             /* Execute user subroutine: 'CREATECOLUMNFILE' */
             S172 ();
             // Cursor 0 is closed before leaving, so an early stop from CREATECOLUMNFILE does not
@@ -804,9 +805,9 @@ namespace GeneXus.Programs {
                AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV227GXV2));
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
-                  // A ';' goes before a value only once the line holds non-blank text. For
-                  // example, cells "12" and "AB" give "12;AB".
-                  if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+                  // A ';' goes before every visible value but the row's first, blank or not, so
+                  // each value stays under its heading. For example, cells "", "AB" give ";AB".
+                  if ( AV25VisibleColumnCount > 0 )
                   {
                      AV15TextFileLine += ";";
                   }
@@ -962,8 +963,7 @@ namespace GeneXus.Programs {
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1403OT_HoraCarga, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
-                  // This counts visible cells over the whole export and is never reset per row.
-                  // Three visible columns over four rows give 12.
+                  // This counts the row's visible cells; it is reset for each row.
                   AV25VisibleColumnCount = (long)(AV25VisibleColumnCount+1);
                }
                AV227GXV2 = (int)(AV227GXV2+1);

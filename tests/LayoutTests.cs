@@ -35,13 +35,14 @@ namespace Tests
          using (var site = new Site())
          {
             site.AddOrder(10, "AG", "N-10", "OTMarca", "Ford");
+            site.AddOrder(20, "AG", "N-20");
             string layout = Columns(
                Column("OTNumero", "Numero; OT", true, 2), Column("OTHDL", "HDL", true, 3),
                Column("OTAgente", "Agente", false, 1), Column("OTMarca", "Marca", true, 1));
 
             string[] lines = site.Export(context => context.GetSession().Set("OTAbiertasWWColumnsSelector", layout));
 
-            Assert.Equal(new[] { "Marca;Numero, OT;HDL", "Ford;N-10;    10" }, lines);
+            Assert.Equal(new[] { "Marca;Numero, OT;HDL", "Ford;N-10;    10", ";N-20;    20" }, lines);
          }
       }
 
