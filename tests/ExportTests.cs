@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-   // Job B: the export in-process, and job J: formula-like text.
+   // The export in-process, and formula-like text.
    public class ExportTests
    {
       [Fact]

@@ -5,7 +5,7 @@ using static Tests.GridState;
 
 namespace Tests
 {
-   // Jobs C and D: the grid state's dynamic filters, column filters and sort order reach the query.
+   // The grid state's dynamic filters, column filters and sort order reach the query.
    public class FilterTests
    {
       static string[] Hdls(string[] lines) => lines.Skip(1).Select(l => l.Split(';')[0].Trim()).ToArray();

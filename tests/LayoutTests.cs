@@ -4,7 +4,7 @@ using static Tests.GridState;
 
 namespace Tests
 {
-   // Jobs E and F: the user's saved grid state, and the column layout from the session or saved.
+   // The user's saved grid state, and the column layout from the session or saved.
    public class LayoutTests
    {
       static string Columns(params string[] columns) =>

@@ -9,7 +9,7 @@ using static Tests.GridState;
 
 namespace Tests
 {
-   // Jobs G, H and I: authorization, file errors and the background run.
+   // Authorization, file errors and the background run.
    public class RunTests
    {
       [Fact]

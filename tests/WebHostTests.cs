@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-   // Job A: the download through the real host, started by start.sh on free loopback ports.
+   // The download through the real host, started by start.sh on free loopback ports.
    public class WebHostTests
    {
       static int FreePort()
