@@ -129,11 +129,8 @@ namespace GeneXus.Programs {
       /// </summary>
       void executePrivate( )
       {
-         GXt_boolean1 = AV8IsAuthorized;
-         // Access is checked against the functionality key "otabiertasww_Execute". GXt_boolean1
-         // carries the out value back into AV8IsAuthorized.
-         new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute(  "otabiertasww_Execute", out  GXt_boolean1) ;
-         AV8IsAuthorized = GXt_boolean1;
+         // Access is checked against the functionality key "otabiertasww_Execute".
+         new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute(  "otabiertasww_Execute", out  AV8IsAuthorized) ;
          // When the user is not authorized, no file is created and nothing is added to the
          // response. Only redirect handling and cleanup run.
          if ( AV8IsAuthorized )
@@ -823,17 +820,13 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTAgente") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      // Any ';' inside the value becomes ',' first so it cannot split the field:
-                     // "A;B" is passed as "A,B". The routine's out value replaces GXt_char2, so
-                     // the line copied into it on the previous line does not affect what is
-                     // appended.
+                     // "A;B" is passed as "A,B".
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1381OTAgente, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTNumero") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1382OTNumero, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -850,25 +843,21 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTNombreTaller") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1385OTNombreTaller, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTMarca") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1386OTMarca, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTVIN") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1387OTVIN, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTPatente") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1388OTPatente, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -879,25 +868,21 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTTipo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1390OTTipo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTRutCliente") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1391OTRutCliente, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTNombreCliente") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1404OTNombreCliente, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTNombreAsesor") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1392OTNombreAsesor, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -907,49 +892,41 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_Motor") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1394OT_TGT_Motor, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_Modelo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1395OT_TGT_Modelo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_CodigoModelo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1396OT_TGT_CodigoModelo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_Color") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1397OT_TGT_Color, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_Comision") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1398OT_TGT_Comision, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_Grupo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1399OT_TGT_Grupo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_Version") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1400OT_TGT_Version, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_TGT_VFABFAB") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1401OT_TGT_VFABFAB, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -959,7 +936,6 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OT_HoraCarga") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1403OT_HoraCarga, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -1081,9 +1057,7 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector, "OT_TGT_VFABFAB", "", "VFABFAB", true, "") ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector, "OT_FechaCarga", "", "Fecha Carga", true, "") ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector, "OT_HoraCarga", "", "Hora Carga", true, "") ;
-         GXt_char2 = AV21UserCustomValue;
-         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "OTAbiertasWWColumnsSelector", out  GXt_char2) ;
-         AV21UserCustomValue = GXt_char2;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "OTAbiertasWWColumnsSelector", out  AV21UserCustomValue) ;
          // A blank saved state keeps the all-visible default.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )
          {
@@ -1893,7 +1867,6 @@ namespace GeneXus.Programs {
       private bool entryPointCalled ;
       private bool toggleJsOutput ;
       private bool AV8IsAuthorized ;
-      private bool GXt_boolean1 ;
       private bool returnInSub ;
       private bool AV42DynamicFiltersEnabled2 ;
       private bool AV54DynamicFiltersEnabled3 ;
