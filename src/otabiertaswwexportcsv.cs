@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
          AV14Random = (int)(NumberUtil.Random( )*10000);
          // Str pads the number to 8 characters and Trim removes the padding again. 4821 gives
          // "OTAbiertasWWExportCSV-4821.csv".
-         AV12Filename = "OTAbiertasWWExportCSV-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Random), 8, 0)) + ".csv";
+         AV12Filename = "OTAbiertasWWExportCSV-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
          AV11TextFile.Source = AV12Filename;
          AV11TextFile.Create();
          /* Execute user subroutine: 'HANDLEERROR' */
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
          returnInSub = false;
          if ( AV68GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
-            AV66GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV68GridState.gxTpr_Dynamicfilters.Item(1));
+            AV66GridStateDynamicFilter = AV68GridState.gxTpr_Dynamicfilters.Item(1);
             AV31DynamicFiltersSelector1 = AV66GridStateDynamicFilter.gxTpr_Selected;
             // Selector keys are upper case and compared exactly. They are grid-state keys,
             // separate from the column names used in PRINTDATA.
@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
             if ( AV68GridState.gxTpr_Dynamicfilters.Count >= 2 )
             {
                AV42DynamicFiltersEnabled2 = true;
-               AV66GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV68GridState.gxTpr_Dynamicfilters.Item(2));
+               AV66GridStateDynamicFilter = AV68GridState.gxTpr_Dynamicfilters.Item(2);
                AV43DynamicFiltersSelector2 = AV66GridStateDynamicFilter.gxTpr_Selected;
                if ( StringUtil.StrCmp(AV43DynamicFiltersSelector2, "OTAGENTE") == 0 )
                {
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
                if ( AV68GridState.gxTpr_Dynamicfilters.Count >= 3 )
                {
                   AV54DynamicFiltersEnabled3 = true;
-                  AV66GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV68GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV66GridStateDynamicFilter = AV68GridState.gxTpr_Dynamicfilters.Item(3);
                   AV55DynamicFiltersSelector3 = AV66GridStateDynamicFilter.gxTpr_Selected;
                   if ( StringUtil.StrCmp(AV55DynamicFiltersSelector3, "OTAGENTE") == 0 )
                   {
@@ -429,14 +429,14 @@ namespace GeneXus.Programs {
          AV134GXV1 = 1;
          while ( AV134GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV134GXV1));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV134GXV1);
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
                // Every visible display name gets a leading ';', and any ';' inside a name becomes
                // ','.
                AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
             }
-            AV134GXV1 = (int)(AV134GXV1+1);
+            AV134GXV1 = AV134GXV1+1;
          }
          // Columns "HDL" and "Agente" build ";HDL;Agente". Substring from position 2 drops the
          // leading ';' to give "HDL;Agente". When no column is visible, nothing is written and the
@@ -799,7 +799,7 @@ namespace GeneXus.Programs {
             AV227GXV2 = 1;
             while ( AV227GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
             {
-               AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV227GXV2));
+               AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV227GXV2);
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
                   // A ';' goes before every visible value but the row's first, blank or not, so
@@ -816,7 +816,7 @@ namespace GeneXus.Programs {
                   {
                      // Str with length 6 and no decimals gives a fixed-width number padded with
                      // spaces, so 42 is written as "    42".
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A1380OTHDL), 6, 0);
+                     AV15TextFileLine += StringUtil.Str( A1380OTHDL, 6, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTAgente") == 0 )
                   {
@@ -864,7 +864,7 @@ namespace GeneXus.Programs {
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTKilometraje") == 0 )
                   {
                      // Same fixed-width form with length 10: 15000 is written as "     15000".
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A1389OTKilometraje), 10, 0);
+                     AV15TextFileLine += StringUtil.Str( A1389OTKilometraje, 10, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTTipo") == 0 )
                   {
@@ -940,9 +940,9 @@ namespace GeneXus.Programs {
                      AV15TextFileLine += GXt_char2;
                   }
                   // This counts the row's visible cells; it is reset for each row.
-                  AV25VisibleColumnCount = (long)(AV25VisibleColumnCount+1);
+                  AV25VisibleColumnCount = AV25VisibleColumnCount+1;
                }
-               AV227GXV2 = (int)(AV227GXV2+1);
+               AV227GXV2 = AV227GXV2+1;
             }
             /* Execute user subroutine: 'ENDCREATECOLUMNFILE' */
             S182 ();
@@ -1093,7 +1093,7 @@ namespace GeneXus.Programs {
          // that occurs twice keeps the later value.
          while ( AV228GXV3 <= AV68GridState.gxTpr_Filtervalues.Count )
          {
-            AV69GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV68GridState.gxTpr_Filtervalues.Item(AV228GXV3));
+            AV69GridStateFilterValue = AV68GridState.gxTpr_Filtervalues.Item(AV228GXV3);
             if ( StringUtil.StrCmp(AV69GridStateFilterValue.gxTpr_Name, "TFOTHDL") == 0 )
             {
                // NumberUtil.Val reads the text with '.' as the decimal separator, and the cast to
@@ -1284,7 +1284,7 @@ namespace GeneXus.Programs {
             {
                AV117TFOT_HoraCarga_Sel = AV69GridStateFilterValue.gxTpr_Value;
             }
-            AV228GXV3 = (int)(AV228GXV3+1);
+            AV228GXV3 = AV228GXV3+1;
          }
          /* Execute user subroutine: 'LOADFILTERS' */
          S131 ();

@@ -31,9 +31,9 @@ namespace GeneXus.Programs.wwpbaseobjects {
                   AV8Column.gxTpr_Isvisible = AV9SavedColumn.gxTpr_Isvisible;
                   AV8Column.gxTpr_Order = AV9SavedColumn.gxTpr_Order;
                }
-               AV11GXV2 = (int)(AV11GXV2+1);
+               AV11GXV2 = AV11GXV2+1;
             }
-            AV10GXV1 = (int)(AV10GXV1+1);
+            AV10GXV1 = AV10GXV1+1;
          }
       }
 
