@@ -143,35 +143,35 @@ namespace GeneXus.Programs {
             if ( returnInSub )
             {
                this.cleanup();
-               if (true) return;
+               return;
             }
             /* Execute user subroutine: 'OPENFILE' */
             S201 ();
             if ( returnInSub )
             {
                this.cleanup();
-               if (true) return;
+               return;
             }
             /* Execute user subroutine: 'COLUMNSFILE' */
             S141 ();
             if ( returnInSub )
             {
                this.cleanup();
-               if (true) return;
+               return;
             }
             /* Execute user subroutine: 'PRINTDATA' */
             S161 ();
             if ( returnInSub )
             {
                this.cleanup();
-               if (true) return;
+               return;
             }
             /* Execute user subroutine: 'FINISH' */
             S191 ();
             if ( returnInSub )
             {
                this.cleanup();
-               if (true) return;
+               return;
             }
          }
          // A pending redirect is followed whether or not the export ran. wjLoc is cleared after
@@ -791,7 +791,7 @@ namespace GeneXus.Programs {
             {
                pr_default.close(0);
                returnInSub = true;
-               if (true) return;
+               return;
             }
             // Data cells walk the same collection that COLUMNSFILE sorted, and apply the same
             // Isvisible test. This keeps each value under its own heading. Sorting or filtering
@@ -952,7 +952,7 @@ namespace GeneXus.Programs {
             {
                pr_default.close(0);
                returnInSub = true;
-               if (true) return;
+               return;
             }
             // The row is written only after ENDCREATECOLUMNFILE has run for it.
             AV11TextFile.WriteLine(AV15TextFileLine);
@@ -1017,7 +1017,7 @@ namespace GeneXus.Programs {
                context.wjLoc = "";
             }
             returnInSub = true;
-            if (true) return;
+            return;
          }
       }
 
